@@ -20,7 +20,7 @@ internal static class Common
         {
             // Tries "name-1.ext", "name-2.ext" and so on beside the original. For "C:\a\log.txt"
             // with "log.txt" and "log-1.txt" taken, the result is "C:\a\log-2.txt".
-            newFilePathName = $"{fi.Directory.FullName}\\{Path.GetFileNameWithoutExtension(fi.Name)}-{idx}{fi.Extension}";
+            newFilePathName = Path.Combine(fi.Directory.FullName, $"{Path.GetFileNameWithoutExtension(fi.Name)}-{idx}{fi.Extension}");
             idx++;
         } while (File.Exists(newFilePathName));
 
