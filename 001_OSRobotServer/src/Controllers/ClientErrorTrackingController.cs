@@ -1,5 +1,6 @@
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
+using Microsoft.Extensions.Logging;
 using OSRobot.Server.Controllers.Base;
 using OSRobot.Server.Models.DTO.Diagnostics;
 using System.Threading.Tasks;
@@ -14,6 +15,13 @@ namespace OSRobot.Server.Controllers;
 [ApiController]
 public class ClientErrorTrackingController : AppControllerBase
 {
+	private readonly ILogger<ClientErrorTrackingController> _logger;
+
+	public ClientErrorTrackingController(ILogger<ClientErrorTrackingController> logger)
+	{
+		_logger = logger;
+	}
+
 	/// <summary>
 	/// Ingest client error.
 	/// </summary>
@@ -22,6 +30,7 @@ public class ClientErrorTrackingController : AppControllerBase
 	[Route(nameof(TrackError))]
 	public async Task<ActionResult> TrackError(TrackErrorRequest trackErrorMessageRequest)
 	{
+		_logger.LogError("Client error reported by {UserName}: {ErrorMessage}", User.Identity?.Name, trackErrorMessageRequest.ErrorMessage);
 		await Task.FromResult(0);
 		return Ok();
 	}
