@@ -1,6 +1,6 @@
 // Stand-in for the sign-in service, which is not part of this code: it issues the JWT bearer
 // tokens that the server's [Authorize] endpoints and hub accept, signed with the issuer, audience
-// and key of 001_OSRobotServer/src/appsettings.json. It checks no password.
+// and key of src/OSRobot.Server/appsettings.json. It checks no password.
 using System;
 using System.Collections.Generic;
 using System.IO;
