@@ -1,15 +1,4 @@
 using OSRobot.Server.Core;
-using System.Buffers;
-using System.CodeDom.Compiler;
-using System.Collections.Concurrent;
-using System.ComponentModel.DataAnnotations;
-using System.ComponentModel.Design;
-using System.Diagnostics.CodeAnalysis;
-using System.Runtime;
-using System.Runtime.CompilerServices;
-using System.Runtime.Versioning;
-using System.Security.Cryptography;
-using System.Threading.Channels;
 
 namespace OSRobot.Server.JobEngineLib
 {
